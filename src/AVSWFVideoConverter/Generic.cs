@@ -1,0 +1,42 @@
+namespace AVSWFVideoConverter
+{
+    #region Enums
+
+    /// <summary>
+    /// Members have no explicit values, so each is numbered by position from zero; reordering or
+    /// inserting shifts every later value. vfEND is last and marks the end of the list rather than
+    /// a container.
+    /// </summary>
+    enum VideoFormat { vfAVI, vfMPG, vfMP4, vfWMV, vfMKV, vfMOV, vfRM, vf3GP, vf3G2, vfFLV, vfSWF, vfVCD, vfDVD, vfDV, vfTS, vfEND }
+    enum VideoNorm { vnAuto, vnPAL, vnNTSC }
+    enum VideoEncoder { veAuto, veDivX, veXviD, veH264, veMPEG4, veH263, veSorensonH263, veMPEG2 }
+
+    enum VideoAspectRatio { varAuto, var4x3, var16x9, var37x20, var47x20 }
+
+    enum VideoQuality { vqAuto, vqFast, vqMedium, vqSlow }
+
+    /// <summary>
+    /// The first member of each settings enum is zero, so a default-initialized field picks Auto or
+    /// KeepOriginal.
+    /// </summary>
+    enum VideoResolution { vrKeepOriginal, vr128x96, vr160x120, vr176x144, vr320x200, vr320x240, vr362x288, vr640x350, vr640x480, vr704x576, vr720x480, vr720x576, vr800x600, vr852x480, vr1024x768, vr1280x720, vr1280x1024, vr1366x768, vr1600x1024, vr1600x1200, vr1920x1080 }
+
+    enum VideoFrameRate { vfrKeepOriginal, vfr10, vfr12, vfr15, vfr23x97, vfr25, vfr29x97, vfr30 }
+
+    enum VideoBitRate { vbrKeepOriginal, vbr64, vbr128, vbr256, vbr384, vbr512, vbr640, vbr768, vbr900, vbr1200, vbr1500, vbr2000, vbr2500, vbr3000, vbr4000, vbr6000, vbr8000, vbr10000, vbr12000, vbr15000, vbr20000, vbr25000, vbr30000, vbr35000 }
+
+    enum AudioEncoder { aeAuto, aeAAC, aeAC3, aeFLAC, aeMP3 }
+
+    enum AudioChannel { acKeepOriginal, acMono, acStereo, ac5x1 }
+
+    enum AudioSamplerate { asrKeepOriginal, asr8000, asr11025, asr22050, asr44100, asr48000 }
+
+    /// <summary>
+    /// Members run from loudest to silent, not in ascending order.
+    /// </summary>
+    enum AudioVolume { avKeepOriginal, av255, av225, av200, av180, av150, av100, av50, av0 }
+
+    enum AudioBitrate { abrAuto, abr16, abr32, abr64, abr80, abr96, abr128, abr160, abr192, abr256, abr320, abr360, abr400, abr480 }
+
+    #endregion
+}
