@@ -1,4 +1,4 @@
-namespace AVSWFVideoConverter
+namespace _solneVo
 {
     #region Enums
 
