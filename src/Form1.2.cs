@@ -23,7 +23,10 @@ namespace _solneVo
                 // Probe for the Flash Player ActiveX control by ProgID. If it is not registered,
                 // GetTypeFromProgID returns null and CreateInstance throws, which lands in the
                 // catch. The created instance is thrown away, since it only serves as the check.
-                Type t = Type.GetTypeFromProgID("ShockwaveFlash.ShockwaveFlash");
+                // Mono has no COM, so there the control's stand-in is found by its type name.
+                Type t = Type.GetType("Mono.Runtime") == null
+                   ? Type.GetTypeFromProgID("ShockwaveFlash.ShockwaveFlash")
+                   : Type.GetType("AxShockwaveFlashObjects.AxShockwaveFlash, AxShockwaveFlashObjects");
                 Activator.CreateInstance(t);
                 
             }
