@@ -327,6 +327,9 @@ namespace _solneVo
     			// Required for Windows Form Designer support
     			//
     			InitializeComponent();
+    			// Mono's ComboBox raises Click but never MouseClick.
+    			if (Type.GetType("Mono.Runtime") != null)
+    				m_cmb_Format_Output.Click += (sender, e) => m_cmb_Format_Output_MouseClick(sender, e as MouseEventArgs);
     		}
     	}
     
