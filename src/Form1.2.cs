@@ -399,6 +399,7 @@ namespace _solneVo
 
          FormRecordAVIMatrix dlg = new FormRecordAVIMatrix();
          dlg.ShowDialog();
+         dlg.Dispose();
 
          // After the dialog closes, textBox2 is updated only if the AVI file now exists. Otherwise
          // it keeps its earlier text.
