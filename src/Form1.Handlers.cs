@@ -452,7 +452,7 @@ namespace _solneVo
       /// AVI preset. Like the other presets, it resets every video and audio setting and its combo,
       /// not just the container, so switching presets discards manual choices.
       /// </summary>
-      private void test1_Click(object sender, EventArgs e)
+      private void aVIAudioVideoInterleaveaviToolStripMenuItem_Click(object sender, EventArgs e)
       {
 
          m_video_format = VideoFormat.vfAVI;

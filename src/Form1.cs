@@ -112,7 +112,7 @@ namespace _solneVo
     		/// </summary>
     		private System.Windows.Forms.ContextMenuStrip contextMenuStripVideoTarget;
     		private System.Windows.Forms.ToolStripMenuItem GenericVideo;
-    		private System.Windows.Forms.ToolStripMenuItem test1;
+    		private System.Windows.Forms.ToolStripMenuItem aVIAudioVideoInterleaveaviToolStripMenuItem;
     		private System.Windows.Forms.ToolStripMenuItem mP4MPEG4Videomp4ToolStripMenuItem;
     		private System.Windows.Forms.ToolStripMenuItem wMVWindowsMediaVideowmvToolStripMenuItem;
     		private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
