@@ -51,11 +51,9 @@ namespace _solneVo
                , Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\1AV SWF Video Converter\ffmpeg\",
                @"ffmpeg.exe");
             Properties.Settings.Default.s_Runtime_Path =
-            string.Format(@"{0}"
-            , Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\1AV SWF Video Converter\Runtime\");
+            Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\1AV SWF Video Converter\Runtime\";
             Properties.Settings.Default.s_Snapshot_Folder_Path =
-            string.Format(@"{0}"
-            , Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\1AV SWF Video Converter\Snapshots\");
+            Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\1AV SWF Video Converter\Snapshots\";
             Properties.Settings.Default.s_Settings_File =
                string.Format(@"{0}\{1}"
                , Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\1AV SWF Video Converter\Runtime\", "settings.txt");
@@ -66,8 +64,7 @@ namespace _solneVo
                string.Format(@"{0}\{1}"
                , Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\1AV SWF Video Converter\Runtime\", "swfdump.exe");
             Properties.Settings.Default.Temp_Path =
-                string.Format(@"{0}"
-                , Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\1AV SWF Video Converter\Temp\");
+                Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\1AV SWF Video Converter\Temp\";
             // The recorded intermediate AVI always lives at Temp\movie.avi. Whether this file
             // exists is what decides if textBox2 shows a path, both at load and after recording.
             Properties.Settings.Default.AVI_Matrix_Path =
@@ -103,12 +100,11 @@ namespace _solneVo
 
             Get_List_Of_Audio_Devices(str, str.Capacity);
             string s = str.ToString();
-            string new_str;
-            int i, j, indexx;
+            int i, j, count;
            
             i = 0;
             j = 0;
-            indexx = 0;
+            count = 0;
             // An empty device list leaves comboBox2 without items. Loading continues, but no audio
             // device is stored.
             if (s.Length == 0)
@@ -120,18 +116,17 @@ namespace _solneVo
             {
                 // The device list is a ';'-terminated sequence, and only text followed by a ';'
                 // becomes an item. For example, "Mic;Line In;" yields two entries, but a lone
-                // "Mic" with no ';' yields none, leaving indexx at 0 and nothing selected.
+                // "Mic" with no ';' yields none, leaving count at 0 and nothing selected.
                 while (true)
                 {
                     j = s.IndexOf(";", i);
                     if (j == -1)
                         break;
-                    indexx++;
-                    new_str = s.Substring(i, j - i);
-                    comboBox2.Items.Add(new_str);
+                    count++;
+                    comboBox2.Items.Add(s.Substring(i, j - i));
                     i = j + 1;
                 }
-                if (indexx > 0)
+                if (count > 0)
                 {
                     // The saved Audio_Device index is reused only while it still fits the current
                     // device list. If devices were removed since the last run, the first device is
@@ -146,14 +141,13 @@ namespace _solneVo
                 }
             }
 
-            string s_str = Properties.Settings.Default.AppTitleBar;
-            Text = s_str;
-            s_str = "1AV SWF Video Converter v.:";
+            Text = Properties.Settings.Default.AppTitleBar;
+            string s_str = "1AV SWF Video Converter v.:";
             s_str += Properties.Settings.Default.AppVersion;
             s_str += " DralaNex Software";
             // The status bar text is composed from the stored version string, for example "1AV SWF
             // Video Converter v.:" followed by AppVersion.
-            statusStrip1.Items[0].Text = s_str;
+            toolStripStatusLabel1.Text = s_str;
 
             // Item order in every combo below must match the numeric values of its enum, because
             // the defaults and presets set SelectedIndex = (int)enumValue. For example, "640:480"
@@ -366,9 +360,7 @@ namespace _solneVo
       /// </summary>
       private void button4_Click(object sender, EventArgs e)
       {
-         string s_format;
-         s_format = "SWF Files ( *.swf )|*.swf";
-         openFileDialog1.Filter = s_format;
+         openFileDialog1.Filter = "SWF Files ( *.swf )|*.swf";
          openFileDialog1.FileName = "";
          if (openFileDialog1.ShowDialog() == DialogResult.OK)
          {
