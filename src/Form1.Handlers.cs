@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
-using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using System.Drawing.Drawing2D;
 
 namespace _solneVo
 {
