@@ -6,7 +6,7 @@ namespace _solneVo
     public partial class Form1 : Form
     {
         /// <summary>
-        /// XviD AVI preset. Every handler below writes all twelve settings and rebuilds the output
+        /// XviD AVI preset. Every handler below writes all thirteen settings and rebuilds the output
         /// list, so no value from an earlier preset carries over. Each field is paired with its
         /// combo, so the two agree when the handler returns. Here the only fixed choices are vfAVI
         /// and veXviD at 640x480; everything else is Auto or KeepOriginal.
@@ -221,7 +221,7 @@ namespace _solneVo
         }
 
         /// <summary>
-        /// Sets exactly the same twelve values as the H.264 AVI handler above. Only the label text
+        /// Sets exactly the same thirteen values as the H.264 AVI handler above. Only the label text
         /// in the output list differs.
         /// </summary>
         private void aVIH264AVCVideoaviToolStripMenuItem_Click(object sender, EventArgs e)
@@ -479,7 +479,7 @@ namespace _solneVo
         }
 
         /// <summary>
-        /// Sets the same twelve values as the MP4 H.264 preset. Only the output label differs.
+        /// Sets the same thirteen values as the MP4 H.264 preset. Only the output label differs.
         /// </summary>
         private void iPhoneH264AVCVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {

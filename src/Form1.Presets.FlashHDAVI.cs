@@ -14,7 +14,7 @@ namespace _solneVo
         {
             // Every preset handler writes every output setting, video and audio alike, so picking
             // a preset never keeps a value from an earlier preset or from a manual change in the
-            // combos. A new setting added to the form has to be set in each of these thirteen
+            // combos. A new setting added to the form has to be set in each of these fourteen
             // handlers too, or it will silently carry over from whatever was chosen before.
             m_video_format = VideoFormat.vfMP4;
             // The cast only works while the items in m_cmb_Output_Format are in the same order as
@@ -52,9 +52,9 @@ namespace _solneVo
             m_video_norm = VideoNorm.vnAuto;
             m_cmb_Video_Norm.SelectedIndex = (int)m_video_norm;
 
-            // None of the presets pins an audio value. Channels, sample rate and volume follow the
+            // None of these presets pins an audio value. Channels, sample rate and volume follow the
             // source, and bitrate and encoder are automatic, so these five lines are identical in
-            // all thirteen handlers.
+            // all fourteen handlers.
             m_audio_channels = AudioChannel.acKeepOriginal;
             m_cmb_Audio_Channels.SelectedIndex = (int)m_audio_channels;
             m_audio_bitrate = AudioBitrate.abrAuto;

@@ -8,7 +8,7 @@ namespace _solneVo
         /// <summary>
         /// Applies the PS3 DivX HD 720p preset: AVI container, DivX video, 1280x720 and slow
         /// quality. All other settings are left on keep-original or auto. Every handler below
-        /// writes all twelve settings, so nothing from an earlier preset or a manual choice
+        /// writes all thirteen settings, so nothing from an earlier preset or a manual choice
         /// survives. A setting added to the form later has to be set in each of these handlers as
         /// well.
         /// </summary>
